@@ -100,7 +100,7 @@ namespace CMN_Auth.HASP
                   Resources.HaspStatusInvalidDetachAction,
                   Resources.HaspStatusTooManyProducts,
                   Resources.HaspStatusInvalidProduct,
-                  Resources.HaspStatusInvalidRecipient,
+                  Resources.HaspStatusUnknowRecipient,
                   Resources.HaspStatusInvalidDuration,
                   Resources.HaspStatusCloneDetected,
                   Resources.HaspStatusUpdateAlreadyAdded,
@@ -195,9 +195,8 @@ namespace CMN_Auth.HASP
                 this.Insert(i, string.Empty);
             }
 
-            // Codes 698 and 699 follow the padding for 653 to 697; the FeatureNotImplement text
-            // also sits at index 28.
-            this.Insert(698, Resources.HaspStatusFeatureNotImplement);
+            // Codes 698 and 699 follow the padding for 653 to 697.
+            this.Insert(698, Resources.HaspStatusNotImplemented);
             this.Insert(699, Resources.HaspStatusInternalError);
 
             for (i = base.Count; i < 800; i++)
