@@ -118,7 +118,7 @@ namespace CMN_Auth.HASP
             {
                 // 800 has its own message, HaspStatusCustomInstrumentConfigError, at index 800 of
                 // StatusMessages.
-                return 800;
+                return (int)CustomHaspStatus.InstrumentConfigMemoryReadError;
             }
 
             return (int)status;
