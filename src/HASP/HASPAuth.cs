@@ -91,12 +91,12 @@ namespace CMN_Auth.HASP
 
             for (int i = 0; i < data.Length; i++)
             {
-                // Any byte that is not 0-9, A-F or a-f is replaced by the character '0' (48), so a
+                // Any byte that is not 0-9, A-F or a-f is replaced by the character '0', so a
                 // blank or garbled file still parses; a file holding "1A2B" followed by eight zero
                 // bytes reads as "1A2B00000000".
                 if (data[i] < '0' || (data[i] > '9' && data[i] < 'A') || (data[i] > 'F' && data[i] < 'a') || data[i] > 'f')
                 {
-                    data[i] = (byte)48;
+                    data[i] = (byte)'0';
                 }
             }
 
@@ -179,7 +179,7 @@ namespace CMN_Auth.HASP
 
             var result = GetSoftwareSerialNumber(ref tmp);
 
-            if (result != 0)
+            if (result != (int)HaspStatus.StatusOK)
             {
                 return result;
             }
